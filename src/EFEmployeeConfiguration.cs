@@ -1,0 +1,16 @@
+namespace EmployeeComplexType
+{
+    using System.Data.Entity;
+    using System.Data.Entity.Core.Common;
+    using System.Data.SQLite;
+    using System.Data.SQLite.EF6;
+
+    public class EFEmployeeConfiguration : DbConfiguration
+    {
+        public EFEmployeeConfiguration()
+        {
+            SetProviderFactory("System.Data.SQLite", SQLiteFactory.Instance);
+            SetProviderServices("System.Data.SQLite", (DbProviderServices)SQLiteProviderFactory.Instance.GetService(typeof(DbProviderServices)));
+        }
+    }
+}
